@@ -108,13 +108,18 @@ namespace PoshHttp
             // of 0 returns false without an exception.
             if (returnValue == 0) returnValue = Marshal.GetLastWin32Error();
 
-            // Both blocks are freed before any throw, so they are released on failure as well.
+            // The option strings and both blocks are freed before any throw, so they are released
+            // on failure as well; the error code kept above is the one thrown.
+            for (int i = 1; i < optionList.Length; i++)
+            {
+                Marshal.FreeHGlobal(optionList[i].m_Value.m_StringPtr);
+            }
             Marshal.FreeCoTaskMem(optionListPtr);
             Marshal.FreeCoTaskMem(ipcoListPtr);
 
             if (returnValue > 0)
             {
-                throw new Win32Exception(Marshal.GetLastWin32Error());
+                throw new Win32Exception(returnValue);
             }
 
             return (returnValue < 0);
