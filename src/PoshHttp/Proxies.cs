@@ -99,7 +99,7 @@ namespace PoshHttp
 
             //internetsetoption with the overridden value, which would change the settings of Lan!
             int returnValue = NativeMethods.InternetSetOption(
-                System.IntPtr.Zero,
+                IntPtr.Zero,
                 InternetOption.INTERNET_OPTION_PER_CONNECTION_OPTION,
                 ipcoListPtr,
                 list.dwSize)
@@ -122,7 +122,7 @@ namespace PoshHttp
                 throw new Win32Exception(returnValue);
             }
 
-            return (returnValue < 0);
+            return returnValue < 0;
         }
     }
 }
