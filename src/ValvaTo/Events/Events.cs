@@ -9,4 +9,4 @@ namespace ValvaTo.Events
 /// <summary>
 /// This delegate is declared outside any namespace, unlike UserIdleChangeHandler above.
 /// </summary>
-internal delegate void UserStatusChange(System.Object sender, ValvaTo.UserStatusChangeArgs e);
+internal delegate void UserStatusChange(Object sender, UserStatusChangeArgs e);
